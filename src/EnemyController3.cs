@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class EnemyController3 : MonoBehaviour {
+
+    //Prefab de la torre
+    public GameObject enemyPrefab;
+    //float donde guarda el timer
+    public float Gtimer;
+    //float donde guarda el timer inicial
+    public float Itimer;
+    //Metodo para hacer aleatoria la altura de la torre
+    public Variador variador;
+
+    /// <summary>
+    /// The height variation runs before spawning starts.
+    /// </summary>
+    void Start()
+    {
+        variador.VariadorEnemyTres();
+        //metodo para repetir el spawn del tubo 
+
+        InvokeRepeating("CreateEnemy" , Itimer , Gtimer);
+    }
+
+
+    void Update()
+    {
+        
+    }
+
+    //void para PReffabs que no existen aun
+    void CreateEnemy()
+    {
+        Instantiate(enemyPrefab , transform.position , Quaternion.identity);
+    }
+}
