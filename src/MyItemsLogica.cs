@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Analytics;
 using UnityEngine.UI;
 
 /// <summary>

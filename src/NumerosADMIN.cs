@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.IO;
-using UnityEngine.SocialPlatforms.Impl;
 using UnityEngine.UI;
 
 /// <summary>

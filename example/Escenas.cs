@@ -1,0 +1,108 @@
+// The game's scenes, as the Unity editor would have saved them: each object with its components.
+// Each field that the Inspector would set points at the scene's object named as the field (a
+// GameObject, Text or RawImage field; made when the scene has none), at the prefab of that name,
+// or at the scene's one component of the field's type. The first switch that a script makes on an
+// object gives its starting state: the names given to Unir start inactive.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public static class Escenas
+{
+    private static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
+
+    public static void Registrar()
+    {
+        SceneManager.scenes["Menu"] = Menu;
+    }
+
+    private static void Menu()
+    {
+        Agregar("Contador", typeof(NumerosADMIN));
+        Agregar("InterfazMenu", typeof(InterfazMenu));
+        Agregar("RewardVideo", typeof(RewardVideo));
+        Agregar("CambiarMenus", typeof(CambiarMenus));
+        Unir("CartelNoVideo");
+    }
+
+    private static GameObject Agregar(string name, params Type[] components)
+    {
+        GameObject obj = new GameObject(name);
+        foreach (Type type in components)
+        {
+            Poner(obj, type);
+        }
+        PlayerLoop.scene.Add(obj);
+        return obj;
+    }
+
+    private static Component Poner(GameObject obj, Type type)
+    {
+        MethodInfo add = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type);
+        return (Component)add.Invoke(obj, null);
+    }
+
+    /// <summary>
+    /// A prefab: an object outside the scene, that Instantiate copies.
+    /// </summary>
+    private static void Prefab(string name, string tag, params Type[] components)
+    {
+        GameObject prefab = Agregar(name, components);
+        prefab.tag = tag;
+        PlayerLoop.scene.Remove(prefab);
+        prefabs[name] = prefab;
+    }
+
+    /// <summary>
+    /// Joins the fields of every script in the scene, then switches off the objects that start
+    /// inactive.
+    /// </summary>
+    private static void Unir(params string[] inactivos)
+    {
+        foreach (MonoBehaviour script in PlayerLoop.scene.SelectMany(o => o.GetComponents<MonoBehaviour>()).ToArray())
+        {
+            foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+            {
+                if (field.GetValue(script) == null)
+                {
+                    field.SetValue(script, Valor(field));
+                }
+            }
+        }
+        foreach (string name in inactivos)
+        {
+            Program.Find(name).SetActive(false);
+        }
+    }
+
+    private static object Valor(FieldInfo field)
+    {
+        Type type = field.FieldType;
+        if (type == typeof(GameObject))
+        {
+            return prefabs.TryGetValue(field.Name, out GameObject prefab) ? prefab : Objeto(field.Name);
+        }
+        if (type == typeof(AudioClip))
+        {
+            return new AudioClip { name = field.Name };
+        }
+        if (type.Namespace == "UnityEngine.UI")
+        {
+            GameObject obj = Objeto(field.Name);
+            return obj.GetComponents<Component>().FirstOrDefault(type.IsInstanceOfType) ?? Poner(obj, type);
+        }
+        if (typeof(Component).IsAssignableFrom(type))
+        {
+            return PlayerLoop.scene.SelectMany(o => o.GetComponents<Component>()).FirstOrDefault(type.IsInstanceOfType);
+        }
+        return null;
+    }
+
+    private static GameObject Objeto(string name)
+    {
+        return Program.Find(name) ?? Agregar(name);
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class MenuTests
+{
+    private const string Valores = "ValoresGuardar.json";
+
+    [Fact]
+    public void M1_PrimerInicioEscribeCerosYCadaInicioMuestraElArchivo()
+    {
+        Partida partida = new Partida();
+        foreach (string campo in new[] { "MonedasGuardadas", "BilletesGuardados", "XpGuardado", "LevelGuardado", "RecordGuardado", "Publicidad" })
+        {
+            Assert.Equal(0, partida.Guardado(Valores, campo));
+        }
+        Assert.Equal(partida.Archivo(Valores), partida.Texto("DireccionDelDataPath"));
+
+        string guardado = "{\"MonedasGuardadas\":7,\"BilletesGuardados\":0,\"XpGuardado\":0,\"LevelGuardado\":0,\"RecordGuardado\":0,\"Publicidad\":0}";
+        File.WriteAllText(Path.Combine(partida.carpeta, Valores), guardado);
+        Program.Start(partida.carpeta);
+        Assert.Equal(guardado, partida.Texto("DireccionDelDataPath"));
+    }
+
+    [Fact]
+    public void M2_InterfazMenuMuestraLosTotalesGuardados()
+    {
+        Partida partida = new Partida(Valores, "{\"MonedasGuardadas\":350,\"BilletesGuardados\":12,\"XpGuardado\":40,\"LevelGuardado\":3,\"RecordGuardado\":9,\"Publicidad\":1}");
+        Assert.Equal("350", partida.Texto("MonedasT"));
+        Assert.Equal("12", partida.Texto("Billetes"));
+        Assert.Equal("40", partida.Texto("XpT"));
+        Assert.Equal("3", partida.Texto("LevelT"));
+    }
+
+    [Fact]
+    public void M3_UnaEscenaDeLaListaSeCargaYOtroNombreDejaLaEscena()
+    {
+        Partida partida = new Partida();
+        UnityEngine.GameObject contador = partida.Objeto("Contador");
+        StringWriter errores = new StringWriter();
+        TextWriter antes = Console.Error;
+        Console.SetError(errores);
+        try
+        {
+            partida.Escribir("press CambiarMenus MenuBotones Nada");
+        }
+        finally
+        {
+            Console.SetError(antes);
+        }
+        Assert.Contains("'Nada' couldn't be loaded", errores.ToString());
+        Assert.Same(contador, partida.Objeto("Contador"));
+
+        partida.Escribir("press CambiarMenus MenuBotones Menu");
+        Assert.NotSame(contador, partida.Objeto("Contador"));
+    }
+
+    [Fact]
+    public void M4_VideoConRecompensaSumaCienUnaVezPorVideo()
+    {
+        Partida partida = new Partida();
+        partida.Escribir("press RewardVideo ShowRewardBasedVideoAd");
+        Assert.Equal(100, partida.Guardado(Valores, "MonedasGuardadas"));
+        Assert.False(partida.Activo("CartelNoVideo"));
+
+        partida.Escribir("press RewardVideo ShowRewardBasedVideoAd");
+        Assert.Equal(100, partida.Guardado(Valores, "MonedasGuardadas"));
+        Assert.True(partida.Activo("CartelNoVideo"));
+    }
+}
