@@ -17,6 +17,7 @@ public static class Escenas
     public static void Registrar()
     {
         SceneManager.scenes["Menu"] = Menu;
+        SceneManager.scenes["Juego"] = Juego;
     }
 
     private static void Menu()
@@ -26,6 +27,35 @@ public static class Escenas
         Agregar("RewardVideo", typeof(RewardVideo));
         Agregar("CambiarMenus", typeof(CambiarMenus));
         Unir("CartelNoVideo");
+    }
+
+    private static void Juego()
+    {
+        Agregar("Contador", typeof(NumerosADMIN));
+        Agregar("Ajustes", typeof(Ajustes));
+        Agregar("CompraLogica", typeof(CompraLogica));
+        Agregar("Comprobacion", typeof(ComprobarItemEquipado));
+        Agregar("Parallax", typeof(Parallax));
+        Agregar("BirdP", typeof(Bird), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
+        Agregar("Intersticial", typeof(Intersticial));
+        Agregar("Variador", typeof(Variador));
+        Agregar("Cohete", typeof(EnemyGeneratorController));
+        Agregar("CoheteDos", typeof(EnemyController2));
+        Agregar("CoheteTres", typeof(EnemyController3));
+        Agregar("PointsGenerator", typeof(PointsGener));
+        Agregar("MasMonedas", typeof(MasMonedas));
+        Agregar("Billetes", typeof(Billetes));
+        Agregar("MasXP", typeof(MasXP));
+        Agregar("MonedasBilletes", typeof(MonedasBilletes));
+        Agregar("monedasBilletesXp", typeof(monedasBilletesXp));
+        Agregar("CambiarMenus", typeof(CambiarMenus));
+        Prefab("enemyPrefab", "Enemy", typeof(Rigidbody2D), typeof(Cohete));
+        Prefab("PointerPrefab", "Respawn", typeof(Rigidbody2D), typeof(Points));
+        // The accessories, wings and caps are first switched on, all but the plain wing Ala.
+        string[] accesorios = typeof(Parallax).GetFields().Select(f => f.Name)
+            .Where(n => n.StartsWith("Accesorio") || n.StartsWith("Gorra") || n.StartsWith("Ala") && n != "Ala").ToArray();
+        Unir(accesorios.Concat(new[] { "BirdP", "ScoreYotro", "Cohete", "CoheteDos", "CoheteTres", "PointsGenerator",
+            "MoneditasPlay", "FondoGo", "MusicaFondo", "MasMonedas", "Billetes", "MasXP", "MonedasBilletes", "monedasBilletesXp" }).ToArray());
     }
 
     private static GameObject Agregar(string name, params Type[] components)

@@ -15,6 +15,17 @@ public class Partida
     /// <summary>
     /// Writes the save files given as name and JSON, then starts the game.
     /// </summary>
+    public const string Valores = "ValoresGuardar.json", Ajustes = "AjustesGuardar.json", Accesorios = "AccesoriosGuardar.json";
+
+    /// <summary>
+    /// A ValoresGuardar.json with these values.
+    /// </summary>
+    public static string ValoresCon(int monedas = 0, int billetes = 0, int xp = 0, int level = 0, int record = 0, int publicidad = 0)
+    {
+        return "{\"MonedasGuardadas\":" + monedas + ",\"BilletesGuardados\":" + billetes + ",\"XpGuardado\":" + xp
+            + ",\"LevelGuardado\":" + level + ",\"RecordGuardado\":" + record + ",\"Publicidad\":" + publicidad + "}";
+    }
+
     public Partida(params string[] archivos)
     {
         for (int i = 0; i < archivos.Length; i += 2)
@@ -35,6 +46,11 @@ public class Partida
     public GameObject Objeto(string nombre)
     {
         return Program.Find(nombre);
+    }
+
+    public T Componente<T>(string nombre)
+    {
+        return Program.Find(nombre).GetComponent<T>();
     }
 
     public bool Activo(string nombre)

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's player loop: the loaded scene and one frame as HOST.md gives it
 // (Awake, Start, Update, then the InvokeRepeating calls that are due). The host drives it.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -110,9 +111,10 @@ namespace UnityEngine
             {
                 info.Invoke(target, info.GetParameters().Length == 0 ? null : new[] { value });
             }
-            catch (TargetInvocationException e)
+            catch (Exception e)
             {
-                Debug.LogError(e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+                Exception error = e.InnerException ?? e;
+                Debug.LogError(error.GetType().Name + ": " + error.Message);
             }
             return true;
         }
