@@ -1,7 +1,8 @@
 // The game's scenes, as the Unity editor would have saved them: each object with its components.
 // Each field that the Inspector would set points at the scene's object named as the field (a
 // GameObject, Text or RawImage field; made when the scene has none), at the prefab of that name,
-// or at the scene's one component of the field's type. The first switch that a script makes on an
+// or at the scene's one component of the field's type; the objects given to SinObjetos keep their
+// scripts' GameObject fields empty, as the scene leaves them. The first switch that a script makes on an
 // object gives its starting state: the names given to Unir start inactive.
 using System;
 using System.Collections.Generic;
@@ -13,11 +14,14 @@ using UnityEngine.SceneManagement;
 public static class Escenas
 {
     private static readonly Dictionary<string, GameObject> prefabs = new Dictionary<string, GameObject>();
+    private static readonly HashSet<GameObject> sinObjetos = new HashSet<GameObject>();
 
     public static void Registrar()
     {
         SceneManager.scenes["Menu"] = Menu;
         SceneManager.scenes["Juego"] = Juego;
+        SceneManager.scenes["Tienda"] = Tienda;
+        SceneManager.scenes["MisItems"] = MisItems;
     }
 
     private static void Menu()
@@ -33,7 +37,7 @@ public static class Escenas
     {
         Agregar("Contador", typeof(NumerosADMIN));
         Agregar("Ajustes", typeof(Ajustes));
-        Agregar("CompraLogica", typeof(CompraLogica));
+        sinObjetos.Add(Agregar("CompraLogica", typeof(CompraLogica)));
         Agregar("Comprobacion", typeof(ComprobarItemEquipado));
         Agregar("Parallax", typeof(Parallax));
         Agregar("BirdP", typeof(Bird), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
@@ -56,6 +60,26 @@ public static class Escenas
             .Where(n => n.StartsWith("Accesorio") || n.StartsWith("Gorra") || n.StartsWith("Ala") && n != "Ala").ToArray();
         Unir(accesorios.Concat(new[] { "BirdP", "ScoreYotro", "Cohete", "CoheteDos", "CoheteTres", "PointsGenerator",
             "MoneditasPlay", "FondoGo", "MusicaFondo", "MasMonedas", "Billetes", "MasXP", "MonedasBilletes", "monedasBilletesXp" }).ToArray());
+    }
+
+    private static void Tienda()
+    {
+        Agregar("Contador", typeof(NumerosADMIN));
+        Agregar("CompraLogica", typeof(CompraLogica));
+        Agregar("DesEquipar", typeof(DesEquipar));
+        Agregar("ComprarInterfaz", typeof(ComprarInterfaz));
+        Agregar("CambiarMenus", typeof(CambiarMenus));
+        Unir("BotonEquipar", "CartelComprado", "CartelNoHayDinero", "CartelYaLoTienes", "FondoIndividualDos", "FondoIndividualTres", "FondoIndividualCuatro");
+    }
+
+    private static void MisItems()
+    {
+        sinObjetos.Add(Agregar("CompraLogica", typeof(CompraLogica)));
+        Agregar("ItemsComprados", typeof(ItemsComprados));
+        Agregar("MyItemsInterfaz", typeof(MyItemsInterfaz));
+        Agregar("MyItemsLogica", typeof(MyItemsLogica));
+        Agregar("CambiarMenus", typeof(CambiarMenus));
+        Unir(Enumerable.Range(1, 26).Select(n => "AccesorioBoton" + n).Concat(new[] { "interfazDos", "interfazTres", "CartelEquipar" }).ToArray());
     }
 
     private static GameObject Agregar(string name, params Type[] components)
@@ -96,7 +120,7 @@ public static class Escenas
         {
             foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
             {
-                if (field.GetValue(script) == null)
+                if (field.GetValue(script) == null && !(field.FieldType == typeof(GameObject) && sinObjetos.Contains(script.gameObject)))
                 {
                     field.SetValue(script, Valor(field));
                 }
@@ -106,6 +130,7 @@ public static class Escenas
         {
             Program.Find(name).SetActive(false);
         }
+        sinObjetos.Clear();
     }
 
     private static object Valor(FieldInfo field)

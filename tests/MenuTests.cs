@@ -51,8 +51,9 @@ public class MenuTests
         Assert.Contains("'Nada' couldn't be loaded", errores.ToString());
         Assert.Same(contador, partida.Objeto("Contador"));
 
-        partida.Escribir("press CambiarMenus MenuBotones Menu");
-        Assert.NotSame(contador, partida.Objeto("Contador"));
+        partida.Escribir("press CambiarMenus MenuBotones Tienda");
+        Assert.NotNull(partida.Objeto("ComprarInterfaz"));
+        Assert.Null(partida.Objeto("InterfazMenu"));
     }
 
     [Fact]
