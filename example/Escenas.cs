@@ -22,6 +22,8 @@ public static class Escenas
         SceneManager.scenes["Juego"] = Juego;
         SceneManager.scenes["Tienda"] = Tienda;
         SceneManager.scenes["MisItems"] = MisItems;
+        SceneManager.scenes["Ajustes"] = Ajustes;
+        SceneManager.scenes["Broma"] = Broma;
     }
 
     private static void Menu()
@@ -80,6 +82,21 @@ public static class Escenas
         Agregar("MyItemsLogica", typeof(MyItemsLogica));
         Agregar("CambiarMenus", typeof(CambiarMenus));
         Unir(Enumerable.Range(1, 26).Select(n => "AccesorioBoton" + n).Concat(new[] { "interfazDos", "interfazTres", "CartelEquipar" }).ToArray());
+    }
+
+    private static void Ajustes()
+    {
+        Agregar("Ajustes", typeof(Ajustes));
+        Agregar("AjustesInterfaz", typeof(AjustesInterfaz));
+        Agregar("CambiarMenus", typeof(CambiarMenus));
+        Unir("CartelHow", "CartelHelp");
+    }
+
+    private static void Broma()
+    {
+        Agregar("JokeScene", typeof(JokeScene));
+        Agregar("CambiarMenus", typeof(CambiarMenus));
+        Unir("botonFakeUno", "botonFakeDos", "botonAtras");
     }
 
     private static GameObject Agregar(string name, params Type[] components)
