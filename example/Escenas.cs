@@ -1,9 +1,9 @@
 // The game's scenes, as the Unity editor would have saved them: each object with its components.
 // Each field that the Inspector would set points at the scene's object named as the field (a
 // GameObject, Text or RawImage field; made when the scene has none), at the prefab of that name,
-// or at the scene's one component of the field's type; the objects given to SinObjetos keep their
-// scripts' GameObject fields empty, as the scene leaves them. The first switch that a script makes on an
-// object gives its starting state: the names given to Unir start inactive.
+// or at the scene's one component of the field's type; the scripts of an object put in sinObjetos
+// keep their GameObject fields empty, as the scene leaves them. The first switch that a script makes
+// on an object gives its starting state: the names given to Unir start inactive.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -104,16 +104,10 @@ public static class Escenas
         GameObject obj = new GameObject(name);
         foreach (Type type in components)
         {
-            Poner(obj, type);
+            obj.AddComponent(type);
         }
         PlayerLoop.scene.Add(obj);
         return obj;
-    }
-
-    private static Component Poner(GameObject obj, Type type)
-    {
-        MethodInfo add = typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type);
-        return (Component)add.Invoke(obj, null);
     }
 
     /// <summary>
@@ -164,7 +158,7 @@ public static class Escenas
         if (type.Namespace == "UnityEngine.UI")
         {
             GameObject obj = Objeto(field.Name);
-            return obj.GetComponents<Component>().FirstOrDefault(type.IsInstanceOfType) ?? Poner(obj, type);
+            return obj.GetComponents<Component>().FirstOrDefault(type.IsInstanceOfType) ?? obj.AddComponent(type);
         }
         if (typeof(Component).IsAssignableFrom(type))
         {

@@ -91,7 +91,7 @@ public static class Program
                 Console.WriteLine(text == null ? obj.name : obj.name + ": " + text.text);
             }
         }
-        else if ((action == "press" || action == "collide" || action == "trigger") && words.Length >= 3)
+        else if ((action == "press" || action == "collide" || action == "trigger") && words.Length >= 3 && target == null)
         {
             Console.WriteLine("no object named " + words[1] + " in this scene");
         }

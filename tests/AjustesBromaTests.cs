@@ -70,10 +70,6 @@ public class AjustesBromaTests
         string[] botones = { "botonFake", "botonFakeUno", "botonFakeDos", "botonAtras" };
         string[] pasos = { "esconderBoton", "esconderBotonUno", "esconderBotonDos" };
         Assert.Equal(new[] { true, false, false, false }, System.Array.ConvertAll(botones, partida.Activo));
-        for (int i = 0; i < pasos.Length; i++)
-        {
-            partida.Escribir("press JokeScene " + pasos[i]);
-            Assert.Equal(System.Array.ConvertAll(botones, b => b == botones[i + 1]), System.Array.ConvertAll(botones, partida.Activo));
-        }
+        partida.Recorrer("JokeScene", botones, pasos, new[] { 1, 2, 3 });
     }
 }

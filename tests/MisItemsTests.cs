@@ -27,12 +27,7 @@ public class MisItemsTests
         Partida partida = EnMisItems("{}");
         string[] paginas = { "interfazUno", "interfazDos", "interfazTres" };
         string[] pasos = { "cambiarPagina", "cambiarPaginaDos", "VolverPagina", "VolverPaginaDos" };
-        int[] visible = { 1, 2, 1, 0 };
-        for (int i = 0; i < pasos.Length; i++)
-        {
-            partida.Escribir("press MyItemsInterfaz " + pasos[i]);
-            Assert.Equal(System.Array.ConvertAll(paginas, p => p == paginas[visible[i]]), System.Array.ConvertAll(paginas, partida.Activo));
-        }
+        partida.Recorrer("MyItemsInterfaz", paginas, pasos, new[] { 1, 2, 1, 0 });
 
         Assert.False(partida.Activo("CartelEquipar"));
         partida.Escribir("press MyItemsInterfaz ItemsClick");

@@ -58,6 +58,18 @@ public class Partida
         return Program.Find(nombre).activeSelf;
     }
 
+    /// <summary>
+    /// Presses each step on the object; after step i, of the panels only visibles[i] is active.
+    /// </summary>
+    public void Recorrer(string objeto, string[] paneles, string[] pasos, int[] visibles)
+    {
+        for (int i = 0; i < pasos.Length; i++)
+        {
+            Escribir("press " + objeto + " " + pasos[i]);
+            Assert.Equal(System.Array.ConvertAll(paneles, p => p == paneles[visibles[i]]), System.Array.ConvertAll(paneles, Activo));
+        }
+    }
+
     public string Texto(string nombre)
     {
         return Program.Find(nombre).GetComponent<Text>().text;

@@ -19,13 +19,8 @@ public class TiendaTests
         Partida partida = EnLaTienda(Accesorios, "{\"AccesorioDos\":1}");
         string[] paneles = { "FondoIndividual", "FondoIndividualDos", "FondoIndividualTres", "FondoIndividualCuatro" };
         string[] pasos = { "MasAccesorios", "MasAccesoriosDos", "MasAccesoriosTres", "MenosAccesoriosCuatro", "MenosAccesoriosTres", "MenosAccesoriosDos" };
-        int[] visible = { 1, 2, 3, 2, 1, 0 };
         Assert.Equal(new[] { true, false, false, false }, System.Array.ConvertAll(paneles, partida.Activo));
-        for (int i = 0; i < pasos.Length; i++)
-        {
-            partida.Escribir("press ComprarInterfaz " + pasos[i]);
-            Assert.Equal(System.Array.ConvertAll(paneles, p => p == paneles[visible[i]]), System.Array.ConvertAll(paneles, partida.Activo));
-        }
+        partida.Recorrer("ComprarInterfaz", paneles, pasos, new[] { 1, 2, 3, 2, 1, 0 });
 
         Assert.False(partida.Activo("CartelComprar"));
         partida.Escribir("press ComprarInterfaz ClickEnElItemUNO");

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's object model (Object, GameObject, Component, Transform,
-// MonoBehaviour): only the members that src/ calls, plus GetComponents for the host. Objects live
-// in PlayerLoop.scene; a new GameObject stays outside it until the host adds it.
+// MonoBehaviour): only the members that src/ calls, plus AddComponent(Type) and GetComponents for
+// the host. Objects live in PlayerLoop.scene; a new GameObject stays outside it until the host adds
+// it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -56,7 +57,12 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component
         {
-            T component = (T)Activator.CreateInstance(typeof(T));
+            return (T)AddComponent(typeof(T));
+        }
+
+        public Component AddComponent(Type componentType)
+        {
+            Component component = (Component)Activator.CreateInstance(componentType);
             component.gameObject = this;
             components.Add(component);
             return component;
