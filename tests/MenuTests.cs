@@ -4,7 +4,7 @@ using Xunit;
 
 public class MenuTests
 {
-    private const string Valores = "ValoresGuardar.json";
+    private const string Valores = Partida.Valores;
 
     [Fact]
     public void M1_PrimerInicioEscribeCerosYCadaInicioMuestraElArchivo()
@@ -16,7 +16,7 @@ public class MenuTests
         }
         Assert.Equal(partida.Archivo(Valores), partida.Texto("DireccionDelDataPath"));
 
-        string guardado = "{\"MonedasGuardadas\":7,\"BilletesGuardados\":0,\"XpGuardado\":0,\"LevelGuardado\":0,\"RecordGuardado\":0,\"Publicidad\":0}";
+        string guardado = Partida.ValoresCon(monedas: 7);
         File.WriteAllText(Path.Combine(partida.carpeta, Valores), guardado);
         Program.Start(partida.carpeta);
         Assert.Equal(guardado, partida.Texto("DireccionDelDataPath"));
@@ -25,7 +25,7 @@ public class MenuTests
     [Fact]
     public void M2_InterfazMenuMuestraLosTotalesGuardados()
     {
-        Partida partida = new Partida(Valores, "{\"MonedasGuardadas\":350,\"BilletesGuardados\":12,\"XpGuardado\":40,\"LevelGuardado\":3,\"RecordGuardado\":9,\"Publicidad\":1}");
+        Partida partida = new Partida(Valores, Partida.ValoresCon(350, 12, 40, 3, 9, 1));
         Assert.Equal("350", partida.Texto("MonedasT"));
         Assert.Equal("12", partida.Texto("Billetes"));
         Assert.Equal("40", partida.Texto("XpT"));

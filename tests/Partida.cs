@@ -12,9 +12,6 @@ public class Partida
 {
     public readonly string carpeta = Directory.CreateTempSubdirectory("juego").FullName;
 
-    /// <summary>
-    /// Writes the save files given as name and JSON, then starts the game.
-    /// </summary>
     public const string Valores = "ValoresGuardar.json", Ajustes = "AjustesGuardar.json", Accesorios = "AccesoriosGuardar.json";
 
     /// <summary>
@@ -26,6 +23,9 @@ public class Partida
             + ",\"LevelGuardado\":" + level + ",\"RecordGuardado\":" + record + ",\"Publicidad\":" + publicidad + "}";
     }
 
+    /// <summary>
+    /// Writes the save files given as name and JSON, then starts the game.
+    /// </summary>
     public Partida(params string[] archivos)
     {
         for (int i = 0; i < archivos.Length; i += 2)
