@@ -48,7 +48,7 @@ public static class Program
     }
 
     /// <summary>
-    /// One typed action, as HOST.md gives them.
+    /// One typed action, as the README gives them.
     /// </summary>
     public static void Run(string line)
     {
@@ -88,7 +88,20 @@ public static class Program
             foreach (GameObject obj in PlayerLoop.scene.Where(o => o.activeSelf))
             {
                 Text text = obj.GetComponent<Text>();
-                Console.WriteLine(text == null ? obj.name : obj.name + ": " + text.text);
+                RawImage image = obj.GetComponent<RawImage>();
+                Rigidbody2D body = obj.GetComponent<Rigidbody2D>();
+                Animator animator = obj.GetComponent<Animator>();
+                AudioSource audio = obj.GetComponent<AudioSource>();
+                string[] parts = new[]
+                {
+                    text?.text,
+                    image == null ? null : "uvRect.x " + Number(image.uvRect.x),
+                    body == null ? null : "velocity " + Pair(body.velocity),
+                    body == null || body.forces.Count == 0 ? null : "forces " + string.Join(" ", body.forces.Select(Pair)),
+                    animator == null || animator.triggers.Count == 0 ? null : "triggers " + string.Join(" ", animator.triggers),
+                    audio == null || audio.played.Count == 0 ? null : "played " + string.Join(" ", audio.played.Select(clip => clip.name)),
+                }.Where(part => part != null).ToArray();
+                Console.WriteLine(parts.Length == 0 ? obj.name : obj.name + ": " + string.Join(", ", parts));
             }
         }
         else if ((action == "press" || action == "collide" || action == "trigger") && words.Length >= 3 && target == null)
@@ -99,6 +112,19 @@ public static class Program
         {
             Console.WriteLine("understood: click | wait SECONDS | press OBJECT METHOD [ARGUMENT] | collide OBJECT TAG | trigger OBJECT TAG | show");
         }
+    }
+
+    /// <summary>
+    /// A number as `show` prints it: invariant culture, at most four decimals.
+    /// </summary>
+    private static string Number(float value)
+    {
+        return value.ToString("0.####", System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    private static string Pair(Vector2 vector)
+    {
+        return "(" + Number(vector.x) + ", " + Number(vector.y) + ")";
     }
 
     /// <summary>
