@@ -52,13 +52,15 @@ public class Bird : MonoBehaviour {
     }
 
     /// <summary>
-    /// Any collision counts as a loss and advances the ad counter, but the hit sound plays only for
-    /// objects tagged Enemy.
+    /// Any collision kills the bird, but only the first one of a life advances the ad counter, and
+    /// the hit sound plays only for objects tagged Enemy.
     /// </summary>
     void OnCollisionEnter2D (Collision2D Other) {
+        if (isDead == false) {
+            intersticialAlPerder();
+        }
         isDead = true;
         anim.SetTrigger("Die");
-        intersticialAlPerder();
 
         //si el objeto tiene la etiqueta enemigo entonces
         if (Other.gameObject.tag == "Enemy")

@@ -138,7 +138,8 @@ public class JuegoTests
     public void G5_LaDuodecimaDerrotaMuestraElIntersticial()
     {
         Partida partida = Jugando(Valores, Partida.ValoresCon(publicidad: 10));
-        partida.Escribir("collide BirdP Enemy");
+        // Hits while falling after death are the same loss.
+        partida.Escribir("collide BirdP Enemy", "collide BirdP Enemy");
         Assert.Equal(11, partida.Guardado(Valores, "Publicidad"));
         Assert.True(EasyGoogleMobileAds.GetInterstitialManager().IsLoaded());
 
