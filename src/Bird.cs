@@ -77,10 +77,10 @@ public class Bird : MonoBehaviour {
 
     }
 
-    void OnTriggerEnter2D(Collider2D BillyMando )
+    void OnTriggerEnter2D(Collider2D other)
     {
         //si el objeto tiene la etiqueta puntaje entonces
-        if(BillyMando.gameObject.tag == "Respawn" && isDead == false)
+        if(other.gameObject.tag == "Respawn" && isDead == false)
         {
 
             Contador.Score = Contador.Score + 2;

@@ -181,10 +181,10 @@ public class Parallax : MonoBehaviour
     void ParallaxMetodo()
     {
         // Scaled deltaTime makes the scroll speed up with timeScale.
-        float First = parallaxSpeed * Time.deltaTime;
-        Fondo.uvRect = new Rect(Fondo.uvRect.x + First, 0f, 1f, 1f);
+        float offset = parallaxSpeed * Time.deltaTime;
+        Fondo.uvRect = new Rect(Fondo.uvRect.x + offset, 0f, 1f, 1f);
         // Ground moves four times faster than the background to give the depth effect.
-        Suelo.uvRect = new Rect(Suelo.uvRect.x + First * 4, 0f, 1f, 1f);
+        Suelo.uvRect = new Rect(Suelo.uvRect.x + offset * 4, 0f, 1f, 1f);
 
 
 
@@ -202,7 +202,7 @@ public class Parallax : MonoBehaviour
             Contador.RecordMetodo();
 
             RecordShow.text = Contador.valoresGuardar.RecordGuardado.ToString();
-            MoneyShow.text = Contador.Monedas.ToString(); ;
+            MoneyShow.text = Contador.Monedas.ToString();
             ScoreShow.text = Contador.Score.ToString();
         }
 
