@@ -15,7 +15,7 @@ public class AjustesBromaTests
     }
 
     [Fact]
-    public void A1_MusicaYSonidoSeGuardanYValenAlVolver()
+    public void MusicaYSonidoSeGuardanYValenAlVolver()
     {
         Partida partida = new Partida();
         partida.Escribir("press CambiarMenus MenuBotones Ajustes");
@@ -41,7 +41,7 @@ public class AjustesBromaTests
     }
 
     [Fact]
-    public void A2_CadaAyudaAbreSuPanelYCerrarLosCierra()
+    public void CadaAyudaAbreSuPanelYCerrarLosCierra()
     {
         Partida partida = new Partida();
         partida.Escribir("press CambiarMenus MenuBotones Ajustes", "press AjustesInterfaz HowToPlayBoton");
@@ -61,7 +61,7 @@ public class AjustesBromaTests
     }
 
     [Fact]
-    public void B1_ElFondoCorreYLosBotonesFalsosSeEsconden()
+    public void ElFondoCorreYLosBotonesFalsosSeEsconden()
     {
         Partida partida = new Partida();
         partida.Escribir("press CambiarMenus MenuBotones Broma", "wait 1");

@@ -19,7 +19,7 @@ public class JuegoTests
     }
 
     [Fact]
-    public void G1_ElPrimerClicEmpiezaYMuestraElAccesorioPuesto()
+    public void ElPrimerClicEmpiezaYMuestraElAccesorioPuesto()
     {
         Partida partida = new Partida(Partida.Accesorios, "{\"AccesorioUno\":1,\"AccesorioCinco\":2}");
         partida.Escribir("press CambiarMenus MenuBotones Juego");
@@ -38,7 +38,7 @@ public class JuegoTests
     }
 
     [Fact]
-    public void G2_CadaClicSiguienteHaceSaltarConSonido()
+    public void CadaClicSiguienteHaceSaltarConSonido()
     {
         Partida partida = Jugando();
         Rigidbody2D cuerpo = partida.Componente<Rigidbody2D>("BirdP");
@@ -63,7 +63,7 @@ public class JuegoTests
     }
 
     [Fact]
-    public void G3_CadaMarcadorSumaPuntosMonedasYXp()
+    public void CadaMarcadorSumaPuntosMonedasYXp()
     {
         Partida partida = Jugando();
         partida.Escribir("trigger BirdP Respawn");
@@ -108,7 +108,7 @@ public class JuegoTests
     }
 
     [Fact]
-    public void G4_AlChocarMuereYMuestraElFinDeLaPartida()
+    public void AlChocarMuereYMuestraElFinDeLaPartida()
     {
         Partida partida = Jugando();
         partida.Escribir("trigger BirdP Respawn", "collide BirdP Enemy");
@@ -135,7 +135,7 @@ public class JuegoTests
     }
 
     [Fact]
-    public void G5_LaDuodecimaDerrotaMuestraElIntersticial()
+    public void LaDuodecimaDerrotaMuestraElIntersticial()
     {
         Partida partida = Jugando(Valores, Partida.ValoresCon(publicidad: 10));
         // Hits while falling after death are the same loss.
@@ -149,7 +149,7 @@ public class JuegoTests
     }
 
     [Fact]
-    public void G6_LosGeneradoresCreanObstaculosYMarcadoresQueVanALaIzquierda()
+    public void LosGeneradoresCreanObstaculosYMarcadoresQueVanALaIzquierda()
     {
         Partida partida = Jugando();
         EnemyGeneratorController uno = partida.Componente<EnemyGeneratorController>("Cohete");
@@ -175,7 +175,7 @@ public class JuegoTests
     }
 
     [Fact]
-    public void G7_ElFondoSeMueveElRitmoSubeYSuenaLaMusica()
+    public void ElFondoSeMueveElRitmoSubeYSuenaLaMusica()
     {
         Partida partida = Jugando();
         Assert.True(partida.Activo("MusicaFondo"));
@@ -192,7 +192,7 @@ public class JuegoTests
     }
 
     [Fact]
-    public void G8_LosImpulsosDoblanMonedasYXpYActivanBilletes()
+    public void LosImpulsosDoblanMonedasYXpYActivanBilletes()
     {
         foreach ((string[] impulso, int monedas, int xp, int billetes) in new[]
         {

@@ -7,7 +7,7 @@ public class MenuTests
     private const string Valores = Partida.Valores;
 
     [Fact]
-    public void M1_PrimerInicioEscribeCerosYCadaInicioMuestraElArchivo()
+    public void PrimerInicioEscribeCerosYCadaInicioMuestraElArchivo()
     {
         Partida partida = new Partida();
         foreach (string campo in new[] { "MonedasGuardadas", "BilletesGuardados", "XpGuardado", "LevelGuardado", "RecordGuardado", "Publicidad" })
@@ -23,7 +23,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void M2_InterfazMenuMuestraLosTotalesGuardados()
+    public void InterfazMenuMuestraLosTotalesGuardados()
     {
         Partida partida = new Partida(Valores, Partida.ValoresCon(350, 12, 40, 3, 9, 1));
         Assert.Equal("350", partida.Texto("MonedasT"));
@@ -33,7 +33,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void M3_UnaEscenaDeLaListaSeCargaYOtroNombreDejaLaEscena()
+    public void UnaEscenaDeLaListaSeCargaYOtroNombreDejaLaEscena()
     {
         Partida partida = new Partida();
         UnityEngine.GameObject contador = partida.Objeto("Contador");
@@ -57,7 +57,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void M4_VideoConRecompensaSumaCienUnaVezPorVideo()
+    public void VideoConRecompensaSumaCienUnaVezPorVideo()
     {
         Partida partida = new Partida();
         partida.Escribir("press RewardVideo ShowRewardBasedVideoAd");

@@ -12,7 +12,7 @@ public class MisItemsTests
     }
 
     [Fact]
-    public void I1_SoloSeMuestranLosAccesoriosComprados()
+    public void SoloSeMuestranLosAccesoriosComprados()
     {
         Partida partida = EnMisItems("{\"AccesorioUno\":1,\"AccesorioTres\":2,\"AccesorioVeinte\":1}");
         for (int n = 1; n <= 26; n++)
@@ -22,7 +22,7 @@ public class MisItemsTests
     }
 
     [Fact]
-    public void I2_LasPaginasSeRecorrenYElCartelSeAbreYCierra()
+    public void LasPaginasSeRecorrenYElCartelSeAbreYCierra()
     {
         Partida partida = EnMisItems("{}");
         string[] paginas = { "interfazUno", "interfazDos", "interfazTres" };
@@ -37,7 +37,7 @@ public class MisItemsTests
     }
 
     [Fact]
-    public void I3_EquiparYQuitarGuardanYLaPartidaMuestraLoPuesto()
+    public void EquiparYQuitarGuardanYLaPartidaMuestraLoPuesto()
     {
         Partida partida = EnMisItems("{\"AccesorioUno\":2,\"AccesorioTres\":1,\"AccesorioVeinte\":1}");
         partida.Escribir("press MyItemsInterfaz ItemsClick", "press MyItemsLogica EquiparTres");

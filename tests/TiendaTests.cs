@@ -14,7 +14,7 @@ public class TiendaTests
     }
 
     [Fact]
-    public void T1_LosPanelesSeRecorrenYCadaArticuloAbreSuCartel()
+    public void LosPanelesSeRecorrenYCadaArticuloAbreSuCartel()
     {
         Partida partida = EnLaTienda(Accesorios, "{\"AccesorioDos\":1}");
         string[] paneles = { "FondoIndividual", "FondoIndividualDos", "FondoIndividualTres", "FondoIndividualCuatro" };
@@ -37,7 +37,7 @@ public class TiendaTests
     }
 
     [Fact]
-    public void T2_ComprarGastaElPrecioYGuardaLaCompra()
+    public void ComprarGastaElPrecioYGuardaLaCompra()
     {
         Partida partida = EnLaTienda(Valores, Partida.ValoresCon(monedas: 300));
         JsonElement nuevo = JsonDocument.Parse(partida.Archivo(Accesorios)).RootElement;
@@ -69,7 +69,7 @@ public class TiendaTests
     }
 
     [Fact]
-    public void T3_EquiparEnLaTiendaDejaUnoSoloPuesto()
+    public void EquiparEnLaTiendaDejaUnoSoloPuesto()
     {
         Partida partida = EnLaTienda(Accesorios, "{\"AccesorioUno\":2,\"AccesorioDos\":1,\"AccesorioSiete\":2,\"AccesorioCuatro\":0}");
         partida.Escribir("press CompraLogica EquiparAcesorioDos");

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's player loop: the loaded scene and one frame as HOST.md gives it
+// Stand-in for the Unity engine's player loop: the loaded scene and one frame
 // (Awake, Start, Update, then the InvokeRepeating calls that are due). The host drives it.
 using System;
 using System.Collections.Generic;
